@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Diagnostics.CodeAnalysis;
-using MathMatrix_Headers;
 using MateControlLibrary;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -99,8 +98,8 @@ namespace Math_DrataNor {
 
             // The default point labels are restored here because case 17 renames the first point
             // to F. Without this reset, the F label would stay after leaving that case.
-            label25.Text = 'V' + "";
-            label11.Text = 'P' + "";
+            label25.Text = 'A' + "";
+            label11.Text = 'B' + "";
             eseguibutton.Visible = true;
             switch (operazionepunto.SelectedIndex) {
 
@@ -811,14 +810,16 @@ namespace Math_DrataNor {
                 // are handled, and each branch plots only the newest pair. From the fourth request
                 // on, nothing in this handler matches.
                 if (funzioni.Count == 2) {
-                    // A flag of "1" and a valid expression are both required; otherwise the
-                    // message uses the text currently in the box, which may differ from the stored
-                    // expression.
+                    // A flag of "1" and a valid expression are both required to plot; a flag of
+                    // "1" with a text that is no function gets the message, which uses the text
+                    // currently in the box, which may differ from the stored expression.
                     if (funzioni[0].ToString() == "1" && MateControl.Is_Function(funzioni[1].ToString())) {
                         MateControl.GraficoFx("Fx", funzioni[1].ToString(), Color.Blue, "2", PannelloGraficoFX, e, ref crFX);
-                    } else {
+                    } else if (funzioni[0].ToString() == "1") {
                         // The message language follows the Italian radio button; anything else
-                        // falls back to English.
+                        // falls back to English. crFX is set to 1 first, so the repaint after the
+                        // message closes does not show it again.
+                        crFX = 1;
                         if (radioButtonita.Checked) MessageBox.Show(funzione.Text + " non è una funzione o la sintassi non è corretta. Controllare le Istruzioni dei Grafici.");
                         else
                             MessageBox.Show(funzione.Text + " is not a function or the syntax is not correct. Check the Istructions of the Graphs.");
@@ -827,7 +828,8 @@ namespace Math_DrataNor {
                 if (funzioni.Count == 4) {
                     if (funzioni[2].ToString() == "1" && MateControl.Is_Function(funzioni[3].ToString())) {
                         MateControl.GraficoFx("Fx", funzioni[3].ToString(), Color.Blue, "2", PannelloGraficoFX, e, ref crFX);
-                    } else {
+                    } else if (funzioni[2].ToString() == "1") {
+                        crFX = 1;
                         if (radioButtonita.Checked) MessageBox.Show(funzione.Text + " non è una funzione o la sintassi non è corretta. Controllare le Istruzioni dei Grafici.");
                         else
                             MessageBox.Show(funzione.Text + " is not a function or the syntax is not correct. Check the Istructions of the Graphs.");
@@ -836,7 +838,8 @@ namespace Math_DrataNor {
                 if (funzioni.Count == 6) {
                     if (funzioni[4].ToString() == "1" && MateControl.Is_Function(funzioni[5].ToString())) {
                         MateControl.GraficoFx("Fx", funzioni[5].ToString(), Color.Blue, "2", PannelloGraficoFX, e, ref crFX);
-                    } else {
+                    } else if (funzioni[4].ToString() == "1") {
+                        crFX = 1;
                         if (radioButtonita.Checked) MessageBox.Show(funzione.Text + " non è una funzione o la sintassi non è corretta. Controllare le Istruzioni dei Grafici.");
                         else
                             MessageBox.Show(funzione.Text + " is not a function or the syntax is not correct. Check the Istructions of the Graphs.");

@@ -344,6 +344,7 @@ namespace Math_DrataNor
                 operazionepunto.Items.Add("Defined triangle centroid");
                 operazionepunto.Items.Add("Parabola analysis");
                 operazionepunto.Items.Add("Parabola through summit (V) and a point (P)");
+                operazionepunto.Items.Add("Parabola through focus (F) and a point (P)");
             }
 
 
@@ -860,17 +861,17 @@ namespace Math_DrataNor
                 // Text passed through MateControl.StringaRtf goes into the RTF of Soluzione.
                 // "\\par" is the RTF paragraph break that puts each step on its own line.
                 string output = "Applico ai punti la forumla y - " + MateControl.StringaRtf("y#0") + " = m(x - " + MateControl.StringaRtf("x#0") + ")\\par Sostituisco quindi le coordinate del punto selezionato a " + MateControl.StringaRtf("y#0") + " e " + MateControl.StringaRtf("x#0") + "\n";
-                output = output + MateControl.StringaRtf("y - (" + x.ToString() + ") = m(x - (" + y.ToString() + "))\\par") + "\n";
+                output = output + MateControl.StringaRtf("y - (" + y.ToString() + ") = m(x - (" + x.ToString() + "))\\par") + "\n";
                 output = output + MateControl.StringaRtf("Sposto i termini noti a destra e lascio solo la y a sinistra.\\par Ottengo il fascio per il punto selezionato:\\par") + "\n";
-                output += MateControl.StringaRtf("y = m(x - (" + y.ToString() + ")) + (" + x.ToString() + ")");
+                output += MateControl.StringaRtf("y = m(x - (" + x.ToString() + ")) + (" + y.ToString() + ")");
                 return output;
             }
             else
             {
                 string output = "I apply the formula y - " + MateControl.StringaRtf("y#0") + " = m(x - " + MateControl.StringaRtf("x#0") + ")\\par I substitute then the coordinates of the point a " + MateControl.StringaRtf("y#0") + " e " + MateControl.StringaRtf("x#0") + "\n";
-                output = output + MateControl.StringaRtf("y - (" + x.ToString() + ") = m(x - (" + y.ToString() + "))\\par") + "\n";
+                output = output + MateControl.StringaRtf("y - (" + y.ToString() + ") = m(x - (" + x.ToString() + "))\\par") + "\n";
                 output = output + MateControl.StringaRtf("I move the known numbers to the right and i leave only the y To the left.\\par I obtain the bundle for the selected point:\\par") + "\n";
-                output += MateControl.StringaRtf("y = m(x - (" + y.ToString() + ")) + (" + x.ToString() + ")");
+                output += MateControl.StringaRtf("y = m(x - (" + x.ToString() + ")) + (" + y.ToString() + ")");
                 return output;
             }
         }

@@ -373,7 +373,7 @@ namespace Math_DrataNor
 				}
 				else
 				{
-					risultato="Per passare alla forma implicita devo spostare tutti i termini a sinistra.\\par Lo faccio e ottengo "+a.ToString()+"x + ("+b.ToString()+") + ("+c.ToString()+") = 0\\par\n";
+					risultato="Per passare alla forma implicita devo spostare tutti i termini a sinistra.\\par Lo faccio e ottengo "+a.ToString()+"x + ("+b.ToString()+")y + ("+c.ToString()+") = 0\\par\n";
 				}
 			}
 			else
@@ -384,7 +384,7 @@ namespace Math_DrataNor
 				}
 				else
 				{
-					risultato="To switch to the implicit form I have to move all the terms to the left.\\par I do it and I obtain "+a.ToString()+"x + ("+b.ToString()+") + ("+c.ToString()+") = 0\\par\n";
+					risultato="To switch to the implicit form I have to move all the terms to the left.\\par I do it and I obtain "+a.ToString()+"x + ("+b.ToString()+")y + ("+c.ToString()+") = 0\\par\n";
 				}
 			}
 			return risultato;
@@ -554,13 +554,13 @@ namespace Math_DrataNor
 				{
 					if(b1==0)
 					{
-						risultato="In questo caso la retta di partenza è parallela all'asse x,\\par La retta parallela cercata è quindi di tipo y=k, parallela all'asse x.\\par\n";
-						risultato=risultato+"Sostituisco a k la y del punto inserito determinando la retta y = ("+y.ToString()+")";
-						// y = k is queued as 0, 1, -k.
+						risultato="In questo caso la retta di partenza è parallela all'asse y,\\par La retta parallela cercata è quindi di tipo x=k, parallela all'asse y.\\par\n";
+						risultato=risultato+"Sostituisco a k la x del punto inserito determinando la retta x = ("+x.ToString()+")";
+						// x = k is queued as 1, 0, -k.
 						RetteXGrafico.Add("r");
-						RetteXGrafico.Add(0d);
 						RetteXGrafico.Add(1d);
-						RetteXGrafico.Add(-y);
+						RetteXGrafico.Add(0d);
+						RetteXGrafico.Add(-x);
 						grafico.Invalidate();
 					}
 					else
@@ -579,14 +579,14 @@ namespace Math_DrataNor
 						{
 							if(formaesp.Checked==true)
 							{
-								risultato="Ho il coefficiente angolare della retta selezionata: m = "+(-a1).ToString()+"\\par\n";
-								m1app=(-a1);
+								risultato="Ho il coefficiente angolare della retta selezionata: m = "+(-a1/b1).ToString()+"\\par\n";
+								m1app=(-a1/b1);
 							}
 							else
 							{
 								risultato="Devo determinare il coefficiente angolare della retta selezionata.\\par\n";
 								risultato=risultato+"La converto in forma esplicita e trovo y = ("+System.Math.Round(((-a1)/b1),(int)arrot.Value).ToString()+")x + ("+System.Math.Round(((-c1)/b1),(int)arrot.Value).ToString()+")\\par Isolo m e trovo m = "+System.Math.Round(((-a1)/b1),(int)arrot.Value).ToString()+"\\par\n";
-								m1app=System.Math.Round((-(double)rettescelte[0]/(double)rettescelte[1]),(int)arrot.Value);
+								m1app=System.Math.Round(((-a1)/b1),(int)arrot.Value);
 							}
 							risultato=risultato+"Il coefficiente angolare della retta parallela sarà uguale a quest'ultimo.\\par\n";
 							risultato=risultato+"Sostituisco ora le coordinate del punto inserito nell'equazione di una retta\\par\n"+MateControl.StringaRtf("usando m come coefficiente angolare. Ottengo y#p = m(x#p) + q\\par")+"\nSemplifico e ottengo q.\\par\nLa retta finale perpendicolare al segmento sarà:\\par\n";
@@ -615,20 +615,20 @@ namespace Math_DrataNor
 				{
 					if(b1==0)
 					{
-						risultato="In this case the starting straight line is parallel to the x axis,\\par therefore the searched parallel straight line is of type y=k, parallel to the x axis.\\par\n";
-						risultato=risultato+"I substitute k with the y of the inserted point determining the straight line y = ("+y.ToString()+")";
+						risultato="In this case the starting straight line is parallel to the y axis,\\par therefore the searched parallel straight line is of type x=k, parallel to the y axis.\\par\n";
+						risultato=risultato+"I substitute k with the x of the inserted point determining the straight line x = ("+x.ToString()+")";
 						RetteXGrafico.Add("r");
-						RetteXGrafico.Add(0d);
 						RetteXGrafico.Add(1d);
-						RetteXGrafico.Add(-y);
+						RetteXGrafico.Add(0d);
+						RetteXGrafico.Add(-x);
 						grafico.Invalidate();
 					}
 					else
 					{
 						if(a1==0)
 						{
-							risultato="In this case the starting straight line is parallel to y axis, so the perpendicular straight line has not an angular coefficient because it is parallel to y axis. The searched straight line is then of  type x=k.\\par\n";
-							risultato=risultato+"In the equation  x=k I replace with the x of the selected point.\\par\nI determine the equation of the straight line:  x = ("+y.ToString()+")";
+							risultato="In this case the starting straight line is parallel to y axis, so the perpendicular straight line has not an angular coefficient because it is parallel to y axis. The searched straight line is then of  type y=k.\\par\n";
+							risultato=risultato+"In the equation  y=k I replace with the y of the selected point.\\par\nI determine the equation of the straight line:  y = ("+y.ToString()+")";
 							RetteXGrafico.Add("r");
 							RetteXGrafico.Add(0d);
 							RetteXGrafico.Add(1d);
@@ -639,14 +639,14 @@ namespace Math_DrataNor
 						{
 							if(formaesp.Checked==true)
 							{
-								risultato="I have the angular coefficient of the selected straight line: m = "+(-a1).ToString()+"\\par\n";
-								m1app=(-a1);
+								risultato="I have the angular coefficient of the selected straight line: m = "+(-a1/b1).ToString()+"\\par\n";
+								m1app=(-a1/b1);
 							}
 							else
 							{
 								risultato="I have to determine the angular coefficient of the selected straight line.\\par\n";
 								risultato=risultato+"I convert it into explicit form and I find y = ("+System.Math.Round(((-a1)/b1),(int)arrot.Value).ToString()+")x + ("+System.Math.Round(((-c1)/b1),(int)arrot.Value).ToString()+")\\par I isolate m and I find m = "+System.Math.Round(((-a1)/b1),(int)arrot.Value).ToString()+"\\par\n";
-								m1app=System.Math.Round((-(double)rettescelte[0]/(double)rettescelte[1]),(int)arrot.Value);
+								m1app=System.Math.Round(((-a1)/b1),(int)arrot.Value);
 							}
 							risultato=risultato+"The angular coefficient of the parallel straight line will be equal to the latter.\\par\n";
 							risultato=risultato+"I replace now the coordinates of the  inserted point in the equation of a straight line\\par\n"+MateControl.StringaRtf("using m as angular coefficient. I get y#p = m(x#p) + q\\par")+"\nI simplify and I get q.\\par\nThe final straight line perpendicular to the segment will be:\\par\n";

@@ -107,14 +107,14 @@ namespace Math_DrataNor
                     RetteXGrafico.Add(qw);
                     RetteXGrafico.Add(we);
                     RetteXGrafico.Add(er);//SALVA quw, we, er,no rt,no ty
-                    Soluzione.Rtf = inizio + (impesp(qw, we, er)) + "}";//ESEGUI IL METODO DEL CASO E VISUALIZZA NELLA RICHTEXTBOX
+                    Soluzione.Rtf = inizio + (espimp(qw, we, er)) + "}";//ESEGUI IL METODO DEL CASO E VISUALIZZA NELLA RICHTEXTBOX
                     break;
                 case 9://CASO 9: ESPLICITA --> IMPLICITA
                     RetteXGrafico.Add("r");
-                    RetteXGrafico.Add(qw);
-                    RetteXGrafico.Add(we);
-                    RetteXGrafico.Add(er);//SALVA quw, we, er,no rt,no ty
-                    Soluzione.Rtf = inizio + (espimp(qw, we, er)) + "}";//ESEGUI IL METODO DEL CASO E VISUALIZZA NELLA RICHTEXTBOX
+                    RetteXGrafico.Add(-qw);
+                    RetteXGrafico.Add(1d);
+                    RetteXGrafico.Add(-we);//SALVA quw, we
+                    Soluzione.Rtf = inizio + (impesp(-qw, 1, -we)) + "}";//ESEGUI IL METODO DEL CASO E VISUALIZZA NELLA RICHTEXTBOX
                     break;
                 case 10://CASO 10: INTERSEZIONE 2 RETTE
                     RetteXGrafico.Add("r");

@@ -210,6 +210,8 @@ namespace Math_DrataNor {
         private Panel Muovi;
         private MenuStrip menuStrip1;
         private ToolStripMenuItem filemenu;
+        private ToolStripMenuItem azzeraToolStripMenuItem;
+        private ToolStripMenuItem deselezionaTuttoToolStripMenuItem;
         private ToolStripMenuItem esciToolStripMenuItem;
         private ToolStripMenuItem visualizzaToolStripMenuItem;
         private ToolStripMenuItem teoriaSuiPuntiToolStripMenuItem;
@@ -466,6 +468,7 @@ namespace Math_DrataNor {
                 operazionepunto.Items.Add("Defined triangle centroid");
                 operazionepunto.Items.Add("Parabola analysis");
                 operazionepunto.Items.Add("Parabola through summit (V) and a point (P)");
+                operazionepunto.Items.Add("Parabola through focus (F) and a point (P)");
             }
             // Every visible string is set in both branches. A label added to one branch and not
             // the other keeps the text of the previous language after a switch.
@@ -484,7 +487,7 @@ namespace Math_DrataNor {
                 formaesp.Text = "Forma Esplicita";
                 formaimp.Text = "Forma Implicita";
                 salvaSoluzioneToolStripMenuItem.Text = "Salva soluzione...";
-                eseguiesercizio.Text = "Esegui exercise";
+                eseguiesercizio.Text = "Esegui esercizio";
                 teoriaSuiPuntiToolStripMenuItem.Text = "Teoria sui punti";
                 teoriaSulleRetteToolStripMenuItem.Text = "Teoria sulle rette";
                 generatab.Text = "Genera esercizi";
