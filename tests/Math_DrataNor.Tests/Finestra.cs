@@ -54,6 +54,34 @@ namespace Math_DrataNor.Tests
             o.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(o, valore);
         }
 
+        /// <summary>
+        /// Runs a handler of the form, as its control would.
+        /// </summary>
+        public static void Gestore(Form f, string nome)
+        {
+            f.GetType().GetMethod(nome, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Every control inside c, at any depth.
+        /// </summary>
+        public static System.Collections.Generic.IEnumerable<Control> Tutti(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                yield return x;
+                foreach (Control y in Tutti(x)) yield return y;
+            }
+        }
+
+        /// <summary>
+        /// The text of a message box (Mono keeps it in msgbox_text).
+        /// </summary>
+        public static string Messaggio(Form box)
+        {
+            return (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+        }
+
         public static void Menu(Form f, string nome)
         {
             Campo<ToolStripMenuItem>(f, nome).PerformClick();
@@ -82,6 +110,15 @@ namespace Math_DrataNor.Tests
         }
 
         /// <summary>
+        /// Raises a mouse event of the control as the mouse would (OnMouseDown, OnMouseWheel …).
+        /// </summary>
+        public static void Mouse(Control c, string evento, int x, int y, int delta = 0)
+        {
+            typeof(Control).GetMethod(evento, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, delta) });
+        }
+
+        /// <summary>
         /// Paints the control into a bitmap and counts the pixels of that colour.
         /// </summary>
         public static int Pixel(Control c, Color colore)
@@ -98,28 +135,28 @@ namespace Math_DrataNor.Tests
         }
 
         /// <summary>
-        /// Runs azione, which opens a modal window; leggi gets that window once it is open, then
-        /// the window is closed.
+        /// Runs azione, which opens modal windows one after another; each of leggi gets its
+        /// window once it is open, then that window is closed.
         /// </summary>
-        public static void Modale(Action azione, Action<Form> leggi)
+        public static void Modale(Action azione, params Action<Form>[] leggi)
         {
             Timer timer = new Timer { Interval = 200 };
             Exception errore = null;
-            bool letto = false;
+            Form ultima = null;
+            int letti = 0;
             timer.Tick += (s, e) =>
             {
-                Form modale = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal);
-                if (modale == null || letto) return;
-                letto = true;
-                timer.Stop();
-                try { leggi(modale); } catch (Exception ex) { errore = ex; }
-                modale.Close();
+                Form modale = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
+                if (modale == null || modale == ultima || letti == leggi.Length) return;
+                ultima = modale;
+                try { leggi[letti++](modale); } catch (Exception ex) { errore = errore ?? ex; }
+                if (!modale.IsDisposed && modale.Visible) modale.Close();
             };
             timer.Start();
             azione();
             timer.Dispose();
-            Assert.True(letto, "no modal window opened");
             if (errore != null) throw errore;
+            Assert.Equal(leggi.Length, letti);
         }
     }
 }
