@@ -1,4 +1,6 @@
 using System.Drawing;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using MateControlLibrary;
 using Xunit;
@@ -20,6 +22,24 @@ namespace Math_DrataNor.Tests
             Assert.True(Finestra.Pixel(grafico, Color.Blue) > 200);
             Assert.True(Finestra.Pixel(grafico, Color.Black) > 20);
             Finestra.Chiudi(f);
+        }
+
+        [Fact]
+        public void SolvedLine_IsDrawnWhereTheDecimalSeparatorIsAComma()
+        {
+            CultureInfo prima = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("it-IT");
+            try
+            {
+                formPrincipale f = Finestra.Apri();
+                Assert.Contains("y = 0,5x + 0,5", Finestra.Risolvi(f, 3, "xa", 0, "ya", 0.5, "xb", 1, "yb", 1));
+                Assert.True(Finestra.Pixel(Finestra.C<Panel>(f, "grafico"), Color.Blue) > 200);
+                Finestra.Chiudi(f);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = prima;
+            }
         }
 
         [Fact]
