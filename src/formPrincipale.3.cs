@@ -806,43 +806,22 @@ namespace Math_DrataNor {
                 MateControl.ImpostaParametriGrafico(PannelloGraficoFX, Xmin.Value.ToString(), Xmax.Value.ToString(), Ymin.Value.ToString(), Ymax.Value.ToString(), ref crFX, false);
                 MateControl.DisegnaAssi(PannelloGraficoFX, e, "x;y", Color.DarkGray, 1, 9, ref crFX);
                 
-                // funzioni holds pairs of a flag and an expression text. Only counts 2, 4 and 6
-                // are handled, and each branch plots only the newest pair. From the fourth request
-                // on, nothing in this handler matches.
-                if (funzioni.Count == 2) {
+                // funzioni holds pairs of a flag and an expression text; only the newest pair is
+                // acted on.
+                int n = funzioni.Count;
+                if (n >= 2) {
                     // A flag of "1" and a valid expression are both required to plot; a flag of
-                    // "1" with a text that is no function gets the message, which uses the text
-                    // currently in the box, which may differ from the stored expression.
-                    if (funzioni[0].ToString() == "1" && MateControl.Is_Function(funzioni[1].ToString())) {
-                        MateControl.GraficoFx("Fx", funzioni[1].ToString(), Color.Blue, "2", PannelloGraficoFX, e, ref crFX);
-                    } else if (funzioni[0].ToString() == "1") {
+                    // "1" with a text that is no function gets the message, naming that text.
+                    if (funzioni[n - 2].ToString() == "1" && MateControl.Is_Function(funzioni[n - 1].ToString())) {
+                        MateControl.GraficoFx("Fx", funzioni[n - 1].ToString(), Color.Blue, "2", PannelloGraficoFX, e, ref crFX);
+                    } else if (funzioni[n - 2].ToString() == "1") {
                         // The message language follows the Italian radio button; anything else
                         // falls back to English. crFX is set to 1 first, so the repaint after the
                         // message closes does not show it again.
                         crFX = 1;
-                        if (radioButtonita.Checked) MessageBox.Show(funzione.Text + " non è una funzione o la sintassi non è corretta. Controllare le Istruzioni dei Grafici.");
+                        if (radioButtonita.Checked) MessageBox.Show(funzioni[n - 1] + " non è una funzione o la sintassi non è corretta. Controllare le Istruzioni dei Grafici.");
                         else
-                            MessageBox.Show(funzione.Text + " is not a function or the syntax is not correct. Check the Istructions of the Graphs.");
-                    }
-                }
-                if (funzioni.Count == 4) {
-                    if (funzioni[2].ToString() == "1" && MateControl.Is_Function(funzioni[3].ToString())) {
-                        MateControl.GraficoFx("Fx", funzioni[3].ToString(), Color.Blue, "2", PannelloGraficoFX, e, ref crFX);
-                    } else if (funzioni[2].ToString() == "1") {
-                        crFX = 1;
-                        if (radioButtonita.Checked) MessageBox.Show(funzione.Text + " non è una funzione o la sintassi non è corretta. Controllare le Istruzioni dei Grafici.");
-                        else
-                            MessageBox.Show(funzione.Text + " is not a function or the syntax is not correct. Check the Istructions of the Graphs.");
-                    }
-                }
-                if (funzioni.Count == 6) {
-                    if (funzioni[4].ToString() == "1" && MateControl.Is_Function(funzioni[5].ToString())) {
-                        MateControl.GraficoFx("Fx", funzioni[5].ToString(), Color.Blue, "2", PannelloGraficoFX, e, ref crFX);
-                    } else if (funzioni[4].ToString() == "1") {
-                        crFX = 1;
-                        if (radioButtonita.Checked) MessageBox.Show(funzione.Text + " non è una funzione o la sintassi non è corretta. Controllare le Istruzioni dei Grafici.");
-                        else
-                            MessageBox.Show(funzione.Text + " is not a function or the syntax is not correct. Check the Istructions of the Graphs.");
+                            MessageBox.Show(funzioni[n - 1] + " is not a function or the syntax is not correct. Check the Istructions of the Graphs.");
                     }
                 }
             }

@@ -333,8 +333,8 @@ namespace Math_DrataNor
                 operazionepunto.Items.Add("Line through two points");
                 operazionepunto.Items.Add("Segment middle point");
                 operazionepunto.Items.Add("Area and perimeter of the defined triangle");
-                operazionepunto.Items.Add("Convert from implicit to explicit form");
                 operazionepunto.Items.Add("Convert from explicit to implicit form");
+                operazionepunto.Items.Add("Convert from implicit to explicit form");
                 operazionepunto.Items.Add("Perpendicular line through a point");
                 operazionepunto.Items.Add("Parallel line through a point");
                 operazionepunto.Items.Add("Point-line distance");

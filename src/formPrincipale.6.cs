@@ -329,7 +329,7 @@ namespace Math_DrataNor
 				}
 				else
 				{
-					risultato="Per passare alla forma esplicita devo spostare tutti i termini eccetto la y a destra.\\par Lo faccio e ottengo "+b.ToString()+"y = ("+(-a).ToString()+") + ("+(-c).ToString()+")\\par\n";
+					risultato="Per passare alla forma esplicita devo spostare tutti i termini eccetto la y a destra.\\par Lo faccio e ottengo "+b.ToString()+"y = ("+(-a).ToString()+")x + ("+(-c).ToString()+")\\par\n";
 					// Dividing by b gives y = (-a/b)x + (-c/b). For example, 2x + 4y - 8 = 0 gives
 					// y = -0.5x + 2.
 					if(b!=0)risultato=risultato+"A questo punto devo dividere ogni coefficiente per quello di y.\\par Ottengo la forma esplicità della retta: y = ("+System.Math.Round(((-a)/b),(int)arrot.Value).ToString()+")x + ("+System.Math.Round(((-c)/b),(int)arrot.Value).ToString()+")";
@@ -345,10 +345,10 @@ namespace Math_DrataNor
 				}
 				else
 				{
-					risultato="To switch to the explicit formula I have to move all the terms, except for the y, to the right.\\par I do it and I obtain "+b.ToString()+"y = ("+(-a).ToString()+") + ("+(-c).ToString()+")\\par\n";
+					risultato="To switch to the explicit formula I have to move all the terms, except for the y, to the right.\\par I do it and I obtain "+b.ToString()+"y = ("+(-a).ToString()+")x + ("+(-c).ToString()+")\\par\n";
 					if(b!=0)risultato=risultato+"At this point I have to divide every coefficient by y.\\par I obtain the explicit form of the straight line: y = ("+System.Math.Round(((-a)/b),(int)arrot.Value).ToString()+")x + ("+System.Math.Round(((-c)/b),(int)arrot.Value).ToString()+")";
 					else
-						risultato=risultato+"Now that I have y = 0, I move the x to the left again and I divide each term by his coefficient.\\par I obtain the explicit form of the line: x = "+System.Math.Round(((-c)/a),(int)arrot.Value).ToString()+")";
+						risultato=risultato+"Now that I have y = 0, I move the x to the left again and I divide each term by his coefficient.\\par I obtain the explicit form of the line: x = ("+System.Math.Round(((-c)/a),(int)arrot.Value).ToString()+")";
 				}
 			}
 			return risultato;

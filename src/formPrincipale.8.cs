@@ -447,12 +447,10 @@ namespace Math_DrataNor
 						Soluzione.Rtf = inizio + triangolopunti((double)puntiscelti[0],(double)puntiscelti[1],(double)puntiscelti[2],(double)puntiscelti[3],(double)puntiscelti[4],(double)puntiscelti[5]) + "}";
 						break;
 					case 6:
-						// In this branch cases 6 and 7 call espimp and impesp in the reverse order
-						// from the Italian branch.
-						Soluzione.Rtf = inizio + espimp((double)rettescelte[0],(double)rettescelte[1],(double)rettescelte[2])+ "}";
+						Soluzione.Rtf = inizio + impesp((double)rettescelte[0],(double)rettescelte[1],(double)rettescelte[2])+ "}";
 						break;
 					case 7:
-						Soluzione.Rtf = inizio + impesp((double)rettescelte[0],(double)rettescelte[1],(double)rettescelte[2])+ "}";
+						Soluzione.Rtf = inizio + espimp((double)rettescelte[0],(double)rettescelte[1],(double)rettescelte[2])+ "}";
 						break;
 					case 8:
 						Soluzione.Rtf = inizio + perpendicolare((double)rettescelte[0],(double)rettescelte[1],(double)rettescelte[2],(double)puntiscelti[0],(double)puntiscelti[1])+ "}";

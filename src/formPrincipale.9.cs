@@ -34,8 +34,6 @@ namespace Math_DrataNor
                     PuntiXGrafico.Add(qw);
                     PuntiXGrafico.Add(we);//SALVA quw,we
                     Soluzione.Rtf = inizio + (fascio(qw, we)) + "}";//ESEGUI IL METODO DEL CASO E VISUALIZZA NELLA RICHTEXTBOX
-                    // Only this case asks the graph to repaint after storing its data.
-                    grafico.Invalidate();
                     break;
                 case 2:////CASO 2: RETTA PASSANTE PER DUE PUNTI
                     PuntiXGrafico.Add("A");
@@ -178,6 +176,7 @@ namespace Math_DrataNor
                     Soluzione.Rtf = inizio + (parabolapuntofuoco(er, rt, qw, we)) + "}";//ESEGUI IL METODO DEL CASO E VISUALIZZA NELLA RICHTEXTBOX
                     break;
             }//FINE SWITCH
+            grafico.Invalidate();
         }//FINE METODO
 
         protected override void Dispose(bool disposing)

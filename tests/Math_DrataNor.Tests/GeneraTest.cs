@@ -44,6 +44,20 @@ namespace Math_DrataNor.Tests
         }
 
         [Fact]
+        public void SolvedDistance_AsksTheGraphToRepaint()
+        {
+            formPrincipale f = Finestra.Apri();
+            Finestra.C<TabControl>(f, "tabControl2").SelectedIndex = 1;
+            Finestra.C<Button>(f, "genera").PerformClick();
+            Finestra.Imposta(f, "random", 1);
+            bool ridisegna = false;
+            Finestra.C<Panel>(f, "grafico").Invalidated += (s, e) => ridisegna = true;
+            Finestra.C<Button>(f, "eseguiesercizio").PerformClick();
+            Assert.True(ridisegna);
+            Finestra.Chiudi(f);
+        }
+
+        [Fact]
         public void ParallelLine_RightAfterStart_TakesTheSlopeOfItsLine()
         {
             formPrincipale f = Finestra.Apri();

@@ -67,6 +67,25 @@ namespace Math_DrataNor.Tests
         }
 
         [Fact]
+        public void DrawTab_ActsOnTheNewestRequestAndNamesItsText()
+        {
+            formPrincipale f = Finestra.Apri();
+            Finestra.C<TabControl>(f, "tabControl2").SelectedIndex = 2;
+            Panel pannello = Finestra.C<Panel>(f, "PannelloGraficoFX");
+            Finestra.C<TextBox>(f, "funzione").Text = "x^2-4";
+            foreach (string bottone in new[] { "disegnafx", "elimina", "disegnafx", "elimina", "disegnafx" })
+                Finestra.C<Button>(f, bottone).PerformClick();
+            Assert.True(Finestra.Pixel(pannello, Color.Blue) > 200);
+
+            Finestra.C<TextBox>(f, "funzione2").Text = "x+";
+            Finestra.C<Button>(f, "disegnafx2").PerformClick();
+            Finestra.Modale(() => Finestra.Pixel(pannello, Color.Blue),
+                box => Assert.StartsWith("x+ non è una funzione", Finestra.Messaggio(box)));
+            Application.DoEvents();
+            Finestra.Chiudi(f);
+        }
+
+        [Fact]
         public void Drag_MovesTheBoundsByThePixelsTimesPassoX()
         {
             formPrincipale f = Finestra.Apri();

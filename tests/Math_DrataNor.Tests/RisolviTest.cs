@@ -18,7 +18,7 @@ namespace Math_DrataNor.Tests
         [InlineData(4, "xa=2 ya=4 xb=6 yb=-2", "Punto Medio =(4;1)")]
         [InlineData(5, "xa=0 ya=0 xb=3 yb=0 xc=0 yc=4", "2p = 12|risultato 6|permetterà")]
         [InlineData(6, "era=2 erc=3", "-2x + (1)y + (-3) = 0")]
-        [InlineData(7, "ra=2 rrb=4 rc=-8", "y = (-0.5)x + (2)")]
+        [InlineData(7, "ra=2 rrb=4 rc=-8", "4y = (-2)x + (8)|y = (-0.5)x + (2)")]
         [InlineData(8, "ra=1 rrb=2 rc=0 xa=1 ya=1", "y = 2x + (-1)")]
         [InlineData(9, "ra=-3 rrb=1 rc=0 xa=1 ya=2", "y = 3x + (-1)")]
         [InlineData(10, "ra=3 rrb=4 rc=-5 xa=0 ya=0", "d = 1")]
@@ -94,6 +94,20 @@ namespace Math_DrataNor.Tests
             Assert.True(Finestra.C<RadioButton>(f, "radioButtonita").Checked);
             Assert.Equal("Fascio di rette per un punto", operazioni.Items[0]);
             Assert.Equal("Esegui Calcolo", Finestra.C<Button>(f, "eseguibutton").Text);
+            Finestra.Chiudi(f);
+        }
+
+        [Fact]
+        public void English_ConversionsFollowTheItalianOrder()
+        {
+            formPrincipale f = Finestra.Apri();
+            Finestra.Menu(f, "ingleseToolStripMenuItem");
+            Assert.Equal("Convert from explicit to implicit form", Finestra.C<ComboBox>(f, "operazionepunto").Items[6]);
+            Assert.Contains("-2x + (1)y + (-3) = 0", Finestra.Risolvi(f, 6, "era", 2, "erc", 3));
+            string soluzione = Finestra.Risolvi(f, 7, "ra", 2, "rrb", 4, "rc", -8);
+            Assert.Contains("I obtain 4y = (-2)x + (8)", soluzione);
+            Assert.Contains("y = (-0.5)x + (2)", soluzione);
+            Assert.Contains("x = (4)", Finestra.Risolvi(f, 7, "ra", 2, "rrb", 0, "rc", -8));
             Finestra.Chiudi(f);
         }
 
