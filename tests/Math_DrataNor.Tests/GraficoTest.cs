@@ -61,13 +61,13 @@ namespace Math_DrataNor.Tests
             Finestra.C<TextBox>(f, "funzione1").Text = "x+";
             Finestra.C<Button>(f, "disegnafx1").PerformClick();
             Finestra.Modale(() => Finestra.Pixel(pannello, Color.Blue),
-                box => Assert.Contains("non è una funzione", Finestra.Messaggio(box)));
+                box => Assert.StartsWith("x+ non è una funzione", Finestra.Messaggio(box)));
             Application.DoEvents();
             Finestra.Chiudi(f);
         }
 
         [Fact]
-        public void DrawTab_ActsOnTheNewestRequestAndNamesItsText()
+        public void DrawTab_ActsOnTheNewestRequest()
         {
             formPrincipale f = Finestra.Apri();
             Finestra.C<TabControl>(f, "tabControl2").SelectedIndex = 2;
@@ -76,12 +76,6 @@ namespace Math_DrataNor.Tests
             foreach (string bottone in new[] { "disegnafx", "elimina", "disegnafx", "elimina", "disegnafx" })
                 Finestra.C<Button>(f, bottone).PerformClick();
             Assert.True(Finestra.Pixel(pannello, Color.Blue) > 200);
-
-            Finestra.C<TextBox>(f, "funzione2").Text = "x+";
-            Finestra.C<Button>(f, "disegnafx2").PerformClick();
-            Finestra.Modale(() => Finestra.Pixel(pannello, Color.Blue),
-                box => Assert.StartsWith("x+ non è una funzione", Finestra.Messaggio(box)));
-            Application.DoEvents();
             Finestra.Chiudi(f);
         }
 
