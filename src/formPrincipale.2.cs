@@ -646,12 +646,11 @@ namespace Math_DrataNor
         /// </summary>
         private void grafico_Paint(object sender, PaintEventArgs e)
         {
-            // Nothing is drawn while r, s and t all have a = b = 0, or while the parabola
-            // coefficient app is 0. Such an implicit line has no x or y term, so it cannot be
-            // plotted. The reset menu items set ra/rrb, sa/sb and ta/tb to 1 so the graph is not
-            // blank by default. Note that app = 0 suppresses every plot, points and lines
-            // included, not just the parabola.
-            if ((ra.Value == rrb.Value && rrb.Value == 0 && ta.Value == tb.Value && tb.Value == 0 && sa.Value == sb.Value && sb.Value == 0) || app.Value == 0)
+            // Nothing is drawn while r, s and t all have a = b = 0, or while the parabola study
+            // has its coefficient app at 0. Such an implicit line has no x or y term, so it cannot
+            // be plotted. The reset menu items set ra/rrb, sa/sb and ta/tb to 1 so the graph is not
+            // blank by default.
+            if ((ra.Value == rrb.Value && rrb.Value == 0 && ta.Value == tb.Value && tb.Value == 0 && sa.Value == sb.Value && sb.Value == 0) || app.Value == 0 && operazionepunto.SelectedIndex == 15)
             {
             }
             else

@@ -165,6 +165,8 @@ namespace Math_DrataNor
             temaToolStripMenuItem.BackColor = Color.FromKnownColor(KnownColor.HotTrack);
             risolvi.BackColor = Color.AliceBlue;
             panel10.BackColor = Color.FromKnownColor(KnownColor.HotTrack);
+            italianoToolStripMenuItem.BackColor = Color.FromKnownColor(KnownColor.HotTrack);
+            ingleseToolStripMenuItem.BackColor = Color.FromKnownColor(KnownColor.HotTrack);
 
             panel10.Visible = true;
             panel4.Visible = false;
@@ -350,9 +352,9 @@ namespace Math_DrataNor
 
         }
         /// <summary>
-        /// The second line of settings.txt is the tutorial flag. Only "0" opens the tutorial here.
-        /// A missing file, or a file without a second line (ReadLine returns null, so ToString
-        /// throws), lands in the catch, which also opens the tutorial.
+        /// The second line of settings.txt is the tutorial flag. Only "0" opens the tutorial here;
+        /// a file without a second line reads as "0". A missing file lands in the catch, which
+        /// also opens the tutorial.
         /// </summary>
         private void formPrincipale_Shown(object sender, EventArgs e)
         {
@@ -360,7 +362,7 @@ namespace Math_DrataNor
             {
                 StreamReader lettura = new StreamReader("settings.txt");
                 lettura.ReadLine();
-                string stato = lettura.ReadLine().ToString();
+                string stato = lettura.ReadLine() ?? "0";
                 if (stato == "0")
                 {
                     Tutorial tuto = new Tutorial();
@@ -386,10 +388,11 @@ namespace Math_DrataNor
             {
                 // The old flag must be read before the StreamWriter is created, because opening
                 // the writer truncates the file. The reader must also be closed first, or the
-                // writer cannot open the same file.
-                StreamReader lettura = new StreamReader("settings.txt");
+                // writer cannot open the same file. On the first run the file is created empty,
+                // and a missing flag reads as "0", as in formPrincipale_Shown.
+                StreamReader lettura = new StreamReader(new FileStream("settings.txt", FileMode.OpenOrCreate));
                 lettura.ReadLine();
-                string stato = lettura.ReadLine().ToString();
+                string stato = lettura.ReadLine() ?? "0";
                 lettura.Close();
                 lettura = null;
                 StreamWriter wr = new StreamWriter("settings.txt");

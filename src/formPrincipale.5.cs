@@ -24,9 +24,10 @@ namespace Math_DrataNor
             {
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
+                    System.IO.StreamWriter f = null;
                     try
                     {
-                        System.IO.StreamWriter f = new System.IO.StreamWriter(sfd.FileName);
+                        f = new System.IO.StreamWriter(sfd.FileName);
                         // The statement is written in Italian regardless of the language setting.
                         // An index outside 0 to 17 writes only the solution.
                         switch (operazionepunto.SelectedIndex)
@@ -55,7 +56,7 @@ namespace Math_DrataNor
                             case 14: f.WriteLine("Determinare il baricentro del triangolo individuato dalle rette r (" + ((double)rettescelte[0]).ToString() + ")*x + (" + ((double)rettescelte[1]).ToString() + ")*y + (" + ((double)rettescelte[2]).ToString() + "), s (" + ((double)rettescelte[3]).ToString() + ")*x + (" + ((double)rettescelte[4]).ToString() + ")*y + (" + ((double)rettescelte[5]).ToString() + ") e t (" + ((double)rettescelte[6]).ToString() + ")*x + (" + ((double)rettescelte[7]).ToString() + ")*y + (" + ((double)rettescelte[8]).ToString() + ")."); break; 
                             // parabolescelte holds the coefficients a, b, c of y = ax^2 + bx + c,
                             // in that order.
-                            case 15: f.WriteLine("Studiamo la parabola di equazione y = (" + ((double)parabolescelte[0]).ToString() + ")*x^2 + (" + ((double)parabolescelte[1]).ToString() + "*x + (" + ((double)parabolescelte[2]).ToString() + ")."); break; 
+                            case 15: f.WriteLine("Studiamo la parabola di equazione y = (" + ((double)parabolescelte[0]).ToString() + ")*x^2 + (" + ((double)parabolescelte[1]).ToString() + ")*x + (" + ((double)parabolescelte[2]).ToString() + ")."); break; 
                             case 16: f.WriteLine("Determinare l'equazione della parabola dato il vertice V (" + ((double)puntiscelti[0]).ToString() + ";" + ((double)puntiscelti[1]).ToString() + ") e un punto P (" + ((double)puntiscelti[2]).ToString() + ";" + ((double)puntiscelti[3]).ToString() + ")"); break; 
                             case 17: f.WriteLine("Determinare l'equazione delle parabole dato il fuoco F (" + ((double)puntiscelti[0]).ToString() + ";" + ((double)puntiscelti[1]).ToString() + ") e un punto P (" + ((double)puntiscelti[2]).ToString() + ";" + ((double)puntiscelti[3]).ToString() + ")"); break;
                         }
@@ -73,7 +74,8 @@ namespace Math_DrataNor
                     catch
                     {
                         // Any failure while writing, including an unwritable path, ends here with
-                        // a message. The exception itself is discarded.
+                        // a message, and an opened file is closed. The exception itself is discarded.
+                        if (f != null) f.Close();
                         if (radioButtonita.Checked)
                             MessageBox.Show("Errore. Soluzione non salvata.");
                         else
@@ -117,7 +119,7 @@ namespace Math_DrataNor
             {
                 // A segment reported as a point adds nothing to the chart and returns only the
                 // message.
-                if (ya == yb && xa == xb && ya == xb && xa == yb) risultato = "Il segmento inserito è un punto"; else
+                if (ya == yb && xa == xb) risultato = "Il segmento inserito è un punto"; else
                 {
             
                     // The text is RTF: "\\par" marks a paragraph break. MateControl.StringaRtf
@@ -168,10 +170,9 @@ namespace Math_DrataNor
                         }
                         else
                         {
-                            // The rounded slope is kept in m1app, and every later step of this
-                            // branch uses that rounded value, so the printed mp and q agree with
-                            // the printed m.
-                            m1app = Math.Round((yb - ya) / (xb - xa), (int)arrot.Value);
+                            // m1app keeps the unrounded slope, so mp and q stay finite when m
+                            // rounds to 0, and the graph draws the line whose rounding is printed.
+                            m1app = (yb - ya) / (xb - xa);
                             risultato = risultato + "Otteniamo: m = (" + Math.Round((yb - ya) / (xb - xa), (int)arrot.Value).ToString() + ")" + "\\par\n";
                             risultato = risultato + "Il coefficiente angolare della retta perpendicolare (mp) sarà -1/m" + "\\par\n";
                             risultato = risultato + "Lo determino e trovo mp = (" + Math.Round(-1 / m1app, (int)arrot.Value).ToString() + ")" + "\\par\n";
@@ -186,7 +187,7 @@ namespace Math_DrataNor
                             risultato = risultato + "Semplifico e ottengo q." + "\\par\n";
                             risultato = risultato + "La retta finale perpendicolare al segmento sarà:" + "\\par\n";
                             // The intercept comes from y_mid = -x_mid/m + q, so q = x_mid/m +
-                            // y_mid, using the slope already rounded to arrot.Value decimals.
+                            // y_mid, then rounded to arrot.Value decimals.
                             // Example: m = 1 and midpoint (1;1) give y = -1x + (2).
                             risultato = risultato + "y = " + Math.Round(-1 / m1app, (int)arrot.Value).ToString() + "x + (" + Math.Round((1 / m1app) * varx1 + vary1, (int)arrot.Value).ToString() + ")"; ;
 
@@ -206,7 +207,7 @@ namespace Math_DrataNor
             }
             else
             {
-                if (ya == yb && xa == xb && ya == xb && xa == yb) risultato = "The segment is a point."; else
+                if (ya == yb && xa == xb) risultato = "The segment is a point."; else
                 {
 
                     risultato = "I have to find the angular coefficient of the segment.\\par\n";
@@ -249,7 +250,7 @@ namespace Math_DrataNor
                         }
                         else
                         {
-                            m1app = Math.Round((yb - ya) / (xb - xa), (int)arrot.Value);
+                            m1app = (yb - ya) / (xb - xa);
                             risultato = risultato + "We obtain: m = (" + Math.Round((yb - ya) / (xb - xa), (int)arrot.Value).ToString() + ")" + "\\par\n";
                             risultato = risultato + "The slope of the perpendicular line (mp) will be -1/m" + "\\par\n";
                             risultato = risultato + "I determine it finding mp = (" + Math.Round(-1 / m1app, (int)arrot.Value).ToString() + ")" + "\\par\n";
@@ -287,7 +288,7 @@ namespace Math_DrataNor
 
             if (radioButtonita.Checked)
             {
-                if (yb == ya && xa == xb && ya == xb && xa == yb) risultato = "I punti inseriti non individuano una retta in quanto sono coincidenti."; else
+                if (yb == ya && xa == xb) risultato = "I punti inseriti non individuano una retta in quanto sono coincidenti."; else
                 {
                     risultato = "Determino il coefficiente angolare della retta." + "\\par\n";
                     risultato = risultato + "Uso la formula: dati due punti ";
@@ -350,7 +351,7 @@ namespace Math_DrataNor
             }
             else
             {
-                if (yb == ya && xa == xb && ya == xb && xa == yb) risultato = "The points must be different."; else
+                if (yb == ya && xa == xb) risultato = "The points must be different."; else
                 {
                     risultato = "I determine the slope of the straight line." + "\\par\n";
                     risultato = risultato + "I use the formula, with two given points: ";

@@ -441,8 +441,8 @@ namespace Math_DrataNor
 						}
 						else
 						{
-							// The slope -a1/b1 is unrounded here. In the implicit-form branch it
-							// is rounded before -1/m is taken.
+							// m1app keeps the unrounded slope -a1/b1 in both forms; the implicit
+							// form only shows it rounded, so -1/m stays finite when m rounds to 0.
 							if(formaesp.Checked==true)
 							{
 								risultato="Ho il coefficiente angolare della retta selezionata: m = "+(-a1/b1).ToString()+"\\par\n";
@@ -452,7 +452,7 @@ namespace Math_DrataNor
 							{
 								risultato="Devo determinare il coefficiente angolare della retta selezionata.\\par\n";
 								risultato=risultato+"La converto in forma esplicita e trovo y = ("+System.Math.Round(((-a1)/b1),(int)arrot.Value).ToString()+")x + ("+System.Math.Round(((-c1)/b1),(int)arrot.Value).ToString()+")\\par Isolo m e trovo m = "+System.Math.Round(((-a1)/b1),(int)arrot.Value).ToString()+"\\par\n";
-								m1app=System.Math.Round(((-a1)/b1),(int)arrot.Value);
+								m1app=(-a1)/b1;
 							}
 							// a1 is nonzero on this path, so m is nonzero before rounding.
 							risultato=risultato+"Il coefficiente angolare della retta perpendicolare (mp) sarà -1/m\\par\nLo determino e trovo mp = ("+System.Math.Round((-1/m1app),(int)arrot.Value).ToString()+")\\par\n";
@@ -513,7 +513,7 @@ namespace Math_DrataNor
 							{
 								risultato="I've to find the slope of the selected straight line.\\par\n";
 								risultato=risultato+"I convert it in the explicit form and I find y = ("+System.Math.Round(((-a1)/b1),(int)arrot.Value).ToString()+")x + ("+System.Math.Round(((-c1)/b1),(int)arrot.Value).ToString()+")\\par I isolate the m and I find m = "+System.Math.Round(((-a1)/b1),(int)arrot.Value).ToString()+"\\par\n";
-								m1app=System.Math.Round(((-a1)/b1),(int)arrot.Value);
+								m1app=(-a1)/b1;
 							}
 							risultato=risultato+"The slope of the perpendicular line (mp) will be -1/m\\par\nI determine it and I find mp = ("+System.Math.Round((-1/m1app),(int)arrot.Value).ToString()+")\\par\n";
 							risultato=risultato+"Now I substitute the inserted coordinates of the point in the equation of the line\\par\n"+MateControl.StringaRtf("using mp as the new slope. I obtain y#p = mp(x#p) + q\\par")+"\nI simplify and I obtain q.\\par\nThe final perpendicular line at the segment will be:\\par\n";

@@ -30,13 +30,13 @@ namespace Math_DrataNor
                 {
                     correzione = "a e b di ogni retta in forma implicita non possono essere entrambi uguali a 0";
                 }
-                else if(a1 == a2 && b1 == b2 && c1 == c2)
+                else if(a1 * b2 == a2 * b1 && a1 * c2 == a2 * c1 && b1 * c2 == b2 * c1)
                 {
                     correzione = "Le rette sono coincidenti, quindi hanno infiniti punti di intersezione";
                 }
                 else
                 {
-                    if(a1 == a2 && b1 == b2 && c1 != c2)
+                    if(a1 * b2 == a2 * b1)
                     {
                         correzione = "Le rette sono parallele, quindi non hanno punti di intersezione";
                     }
@@ -51,14 +51,14 @@ namespace Math_DrataNor
                         correzione = correzione + "                        \\{\\par";
                         correzione = correzione + "                        \\{" + a2.ToString() + "*x + (" + b2.ToString() + ")*y + (" + c2.ToString() + ") = 0\\par\n";
                         correzione = correzione + "Risolvo e ottengo le coordinate del punto di intersezione x = " + cramerx(a1, b1, c1, a2, b2, c2).ToString() + " e y = " + cramery(a1, b1, c1, a2, b2, c2).ToString();
+                        // Each graph point takes three entries in PuntiXGrafico, in order: a
+                        // label, then x, then y. The drawing code depends on that order.
+                        PuntiXGrafico.Add("P");
+                        PuntiXGrafico.Add(cramerx(a1, b1, c1, a2, b2, c2));
+                        PuntiXGrafico.Add(cramery(a1, b1, c1, a2, b2, c2));
+                        // Invalidate makes the graph repaint with the new entries.
+                        grafico.Invalidate();
                     }
-                    // Each graph point takes three entries in PuntiXGrafico, in order: a label,
-                    // then x, then y. The drawing code depends on that order.
-                    PuntiXGrafico.Add("P");
-                    PuntiXGrafico.Add(cramerx(a1, b1, c1, a2, b2, c2));
-                    PuntiXGrafico.Add(cramery(a1, b1, c1, a2, b2, c2));
-                    // Invalidate makes the graph repaint with the new entries.
-                    grafico.Invalidate();
                 }
             }
             else
@@ -75,13 +75,13 @@ namespace Math_DrataNor
                 {
                     correzione = "a and b of each straight line in implicit form cannot be both equal to 0.";
                 }
-                else if(a1 == a2 && b1 == b2 && c1 == c2)
+                else if(a1 * b2 == a2 * b1 && a1 * c2 == a2 * c1 && b1 * c2 == b2 * c1)
                 {
                     correzione = "The straight lines are coincident, so they have infinitive intersection points.";
                 }
                 else
                 {
-                    if(a1 == a2 && b1 == b2 && c1 != c2)
+                    if(a1 * b2 == a2 * b1)
                     {
                         correzione = "The straight lines are parallel, so they do not  have intersection points";
                     }
@@ -94,11 +94,11 @@ namespace Math_DrataNor
                         correzione = correzione + "                        \\{\\par";
                         correzione = correzione + "                        \\{" + a2.ToString() + "*x + (" + b2.ToString() + ")*y + (" + c2.ToString() + ") = 0\\par\n";
                         correzione = correzione + "I solve and get the coordinates of the intersection point x = " + cramerx(a1, b1, c1, a2, b2, c2).ToString() + " and y = " + cramery(a1, b1, c1, a2, b2, c2).ToString();
+                        PuntiXGrafico.Add("P");
+                        PuntiXGrafico.Add(cramerx(a1, b1, c1, a2, b2, c2));
+                        PuntiXGrafico.Add(cramery(a1, b1, c1, a2, b2, c2));
+                        grafico.Invalidate();
                     }
-                    PuntiXGrafico.Add("P");
-                    PuntiXGrafico.Add(cramerx(a1, b1, c1, a2, b2, c2));
-                    PuntiXGrafico.Add(cramery(a1, b1, c1, a2, b2, c2));
-                    grafico.Invalidate();
                 }
             }
 
@@ -113,8 +113,9 @@ namespace Math_DrataNor
             string correzione;
             if (radioButtonita.Checked)
             {
-                // Any two lines with equal a and b are rejected before any intersection is solved.
-                if (a1 == a2 && b1 == b2 || a1 == a3 && b1 == b3 || a2 == a3 && b2 == b3)
+                // Any two lines with proportional a and b are rejected before any intersection is
+                // solved.
+                if (a1 * b2 == a2 * b1 || a1 * b3 == a3 * b1 || a2 * b3 == a3 * b2)
                 {
                     correzione = "Non possono essere presenti rette parallele.";
                 }
@@ -194,7 +195,7 @@ namespace Math_DrataNor
                 {
                     // The English branch repeats the Italian steps in the same order, so both
                     // languages plot the same entries.
-                    if (a1 == a2 && b1 == b2 || a1 == a3 && b1 == b3 || a2 == a3 && b2 == b3)
+                    if (a1 * b2 == a2 * b1 || a1 * b3 == a3 * b1 || a2 * b3 == a3 * b2)
                     {
                         correzione = "There can't be parallel lines.";
                     }
@@ -275,7 +276,7 @@ namespace Math_DrataNor
                 ya1 = Math.Round(cramery(a1, b1, c1, a3, b3, c3), (int)(arrot.Value));
 
 
-                    if(a1 == a2 && b1 == b2 || a1 == a3 && b1 == b3 || a2 == a3 && b2 == b3)
+                    if(a1 * b2 == a2 * b1 || a1 * b3 == a3 * b1 || a2 * b3 == a3 * b2)
                     {
                         correzione = "Non possono essere presenti rette parallele.";
                     }
@@ -295,7 +296,7 @@ namespace Math_DrataNor
                 yc1 = Math.Round(cramery(a3, b3, c3, a2, b2, c2), (int)(arrot.Value));
                 ya1 = Math.Round(cramery(a1, b1, c1, a3, b3, c3), (int)(arrot.Value));
 
-                if (a1 == a2 && b1 == b2 || a1 == a3 && b1 == b3 || a2 == a3 && b2 == b3)
+                if (a1 * b2 == a2 * b1 || a1 * b3 == a3 * b1 || a2 * b3 == a3 * b2)
                     {
                         correzione = "There can not be present parallel straight lines.";
                     }
@@ -324,9 +325,9 @@ namespace Math_DrataNor
                 yc1 = Math.Round(cramery(a3, b3, c3, a2, b2, c2), (int)(arrot.Value));
                 ya1 = Math.Round(cramery(a1, b1, c1, a3, b3, c3), (int)(arrot.Value));
                 correzione = "Voglio determinare il baricentro del triangolo evidenziato dalle tre rette.\\par Per farlo determino i punti di intersezione mettendo a sistema le rette due a due.\\par Ottengo i punti di intersezione A (" + xa1.ToString() + ";" + ya1.ToString() + "), B (" + xb1.ToString() + "; " + yb1.ToString() + "), C (" + xc1.ToString() + ";" + yc1.ToString() + ")\\par\n";
-                // As with area and perimeter, vertices that coincide after rounding stop the
-                // calculation.
-                if (xa1 == xb1 && ya1 == yb1 || xb1 == xc1 && yb1 == yc1 || xa1 == xc1 && ya1 == yc1)
+                // As with area and perimeter, parallel lines, or vertices that coincide after
+                // rounding, stop the calculation.
+                if (xa1 == xb1 && ya1 == yb1 || xb1 == xc1 && yb1 == yc1 || xa1 == xc1 && ya1 == yc1 || a1 * b2 == a2 * b1 || a1 * b3 == a3 * b1 || a2 * b3 == a3 * b2)
                 {
                     correzione = correzione + "Le rette non individuano 3 punti distinti.";
                 }
@@ -355,7 +356,7 @@ namespace Math_DrataNor
                 yc1 = Math.Round(cramery(a3, b3, c3, a2, b2, c2), (int)(arrot.Value));
                 ya1 = Math.Round(cramery(a1, b1, c1, a3, b3, c3), (int)(arrot.Value));
                 correzione = "I want to calculate the centre of gravity of the triangle shaped by the three straight lines.\\par To do it I calculate the intersection points putting into a system the straight line two by two.\\par I obtain the intersection points A (" + xa1.ToString() + ";" + ya1.ToString() + "), B (" + xb1.ToString() + "; " + yb1.ToString() + "), C (" + xc1.ToString() + ";" + yc1.ToString() + ")\\par\n";
-                if (xa1 == xb1 && ya1 == yb1 || xb1 == xc1 && yb1 == yc1 || xa1 == xc1 && ya1 == yc1)
+                if (xa1 == xb1 && ya1 == yb1 || xb1 == xc1 && yb1 == yc1 || xa1 == xc1 && ya1 == yc1 || a1 * b2 == a2 * b1 || a1 * b3 == a3 * b1 || a2 * b3 == a3 * b2)
                 {
                     correzione = correzione + "The straight lines don’t locate 3 distinct points.";
                 }

@@ -541,7 +541,9 @@ namespace Math_DrataNor
 		  // The old solution is cleared so that it is never shown next to the new prompt.
 		  Soluzione.Text = "";
 		  
-		  Random ranmatrix = new Random();
+		  // The operands are drawn from the same generator as the index: a second Random made
+		  // in the same tick would repeat its sequence.
+		  Random ranmatrix = ranindex;
 		  // Next(-30,30) excludes the upper bound, so each operand is an integer from -30 to 29.
 		  qw = ranmatrix.Next(-30, 30);
 	      we = ranmatrix.Next(-30, 30);

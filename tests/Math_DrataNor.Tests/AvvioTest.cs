@@ -21,6 +21,12 @@ namespace Math_DrataNor.Tests
             Assert.Equal("Fascio di rette per un punto", operazioni.Items[0]);
             Finestra.Chiudi(f);
             Assert.Equal(new[] { "green", "1" }, File.ReadAllLines("settings.txt"));
+
+            // On the first run there is no settings file yet: closing writes one.
+            f = Finestra.Apri("green");
+            File.Delete("settings.txt");
+            Finestra.Chiudi(f);
+            Assert.Equal(new[] { "green", "0" }, File.ReadAllLines("settings.txt"));
         }
 
         [Fact]

@@ -21,6 +21,10 @@ namespace Math_DrataNor.Tests
             Finestra.Risolvi(f, 3, "xa", 1, "ya", 2, "xb", 3, "yb", 6);
             Assert.True(Finestra.Pixel(grafico, Color.Blue) > 200);
             Assert.True(Finestra.Pixel(grafico, Color.Black) > 20);
+            // The parabola's a, left at 0, does not hide the line.
+            Finestra.Numero(f, "app", 0);
+            Finestra.Risolvi(f, 3);
+            Assert.True(Finestra.Pixel(grafico, Color.Blue) > 200);
             Finestra.Chiudi(f);
         }
 

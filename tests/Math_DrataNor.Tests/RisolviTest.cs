@@ -51,6 +51,47 @@ namespace Math_DrataNor.Tests
         }
 
         [Fact]
+        public void CoincidentPoints_GiveNoAxisAndNoLine()
+        {
+            formPrincipale f = Finestra.Apri();
+            ArrayList rette = Finestra.Campo<ArrayList>(f, "RetteXGrafico");
+            Assert.Contains("Il segmento inserito", Finestra.Risolvi(f, 2, "xa", 1, "ya", 2, "xb", 1, "yb", 2));
+            Assert.Contains("non individuano una retta", Finestra.Risolvi(f, 3));
+            Assert.Empty(rette);
+            Finestra.Menu(f, "ingleseToolStripMenuItem");
+            Assert.Contains("The segment is a point.", Finestra.Risolvi(f, 2));
+            Assert.Contains("The points must be different.", Finestra.Risolvi(f, 3));
+            Assert.Empty(rette);
+            Finestra.Chiudi(f);
+        }
+
+        [Fact]
+        public void ProportionalLines_AreParallelOrCoincident()
+        {
+            formPrincipale f = Finestra.Apri();
+            ArrayList punti = Finestra.Campo<ArrayList>(f, "PuntiXGrafico");
+            Assert.Contains("Le rette sono parallele", Finestra.Risolvi(f, 11, "ra", 2, "rrb", 4, "rc", 1, "sa", 1, "sb", 2, "sc", 3));
+            Assert.Empty(punti);
+            Assert.Contains("Le rette sono coincidenti", Finestra.Risolvi(f, 11, "rc", 6));
+            Assert.Contains("Non possono essere presenti rette parallele.", Finestra.Risolvi(f, 12, "rc", 1, "ta", 1, "tb", -1, "tc", 0));
+            Assert.Empty(punti);
+            Assert.Contains("Non possono essere presenti rette parallele.", Finestra.Risolvi(f, 13));
+            Assert.Contains("Le rette non individuano 3 punti distinti.", Finestra.Risolvi(f, 14));
+            Assert.Empty(punti);
+            Finestra.Chiudi(f);
+        }
+
+        [Fact]
+        public void Perpendicular_ToALineWhoseSlopeRoundsToZero()
+        {
+            formPrincipale f = Finestra.Apri();
+            string soluzione = Finestra.Risolvi(f, 8, "ra", 1, "rrb", 1000, "rc", 0, "xa", 1, "ya", 1);
+            Assert.Contains("y = 1000x + (-999)", soluzione);
+            Assert.DoesNotContain("Infinity", soluzione);
+            Finestra.Chiudi(f);
+        }
+
+        [Fact]
         public void ExplicitForm_ShowsAndReadsTheExplicitInputs()
         {
             formPrincipale f = Finestra.Apri();
