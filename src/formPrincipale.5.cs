@@ -74,7 +74,8 @@ namespace Math_DrataNor
                     catch
                     {
                         // Any failure while writing, including an unwritable path, ends here with
-                        // a message, and an opened file is closed. The exception itself is discarded.
+                        // a message, and a file already opened is closed. The exception itself is
+                        // discarded.
                         if (f != null) f.Close();
                         if (radioButtonita.Checked)
                             MessageBox.Show("Errore. Soluzione non salvata.");
